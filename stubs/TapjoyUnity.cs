@@ -1,0 +1,4 @@
+// Stand-in for the Tapjoy ad SDK: AdmobController only imports its namespace.
+namespace TapjoyUnity
+{
+}
